@@ -11,6 +11,10 @@ namespace DalbeTia.Kamov_KA50_II
     [BepInPlugin(PluginGuid, PluginName, PluginVersion)]
     public partial class Kamov_KA50_IIPlugin : BaseUnityPlugin
     {
+        public const string PluginGuid = "DalbeTia.Kamov_KA50_II", PluginName = "Kamov_KA50_II", PluginVersion = "1.0.0";
+        public static string BasePath;
+        internal new static ManualLogSource Logger;
+
         static Kamov_KA50_IIPlugin()
         {
             BasePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
